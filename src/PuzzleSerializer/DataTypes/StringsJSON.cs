@@ -5,7 +5,6 @@ namespace DataTypes
 {
 public partial class SheetLang : IEnumerable
 {
-    private Lang[] _rows;
     
     public Lang ho6_aloe
     {

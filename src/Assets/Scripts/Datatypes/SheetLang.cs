@@ -16,5 +16,10 @@ namespace DataTypes
         };
 
         private Lang[] _rows = new Lang[1059];
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return _rows.GetEnumerator();
+        }
     }
 }

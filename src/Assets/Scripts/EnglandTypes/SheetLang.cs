@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using DataTypes;
 
 namespace EnglandTypes
 {
@@ -18,6 +19,11 @@ namespace EnglandTypes
         };
 
         private Lang[] _rows = new Lang[1059];
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return _rows.GetEnumerator();
+        }
 
         public SheetLang()
         {

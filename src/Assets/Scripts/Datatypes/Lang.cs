@@ -1,0 +1,23 @@
+namespace DataTypes
+{
+    /// <summary> One row of the Lang sheet: a string id and its texts. </summary>
+    public class Lang
+    {
+        public string id;
+        public string value;
+        public string en;
+        public string fr;
+        public string de;
+        public string nl;
+
+        public Lang(string id, string value, string en, string fr, string de, string nl)
+        {
+            this.id = id;
+            this.value = value;
+            this.en = en;
+            this.fr = fr;
+            this.de = de;
+            this.nl = nl;
+        }
+    }
+}
