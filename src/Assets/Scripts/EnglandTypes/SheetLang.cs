@@ -24,9 +24,5 @@ namespace EnglandTypes
         {
             return _rows.GetEnumerator();
         }
-
-        public SheetLang()
-        {
-        }
     }
 }
